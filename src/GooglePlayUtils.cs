@@ -31,8 +31,8 @@ public class GooglePlayUtils : SA_Singleton<GooglePlayUtils> {
     private void OnAdvertisingIdLoaded(string data) {
         
 
-        // "|"[0] is the char '|'; the message is expected as "id|limitFlag".
-        string[] storeData = data.Split("|"[0]);
+        // The message is expected as "id|limitFlag".
+        string[] storeData = data.Split('|');
 
         string adId = storeData[0];
         // Convert.ToBoolean accepts only "true" or "false", ignoring case; any other text throws.
